@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// build references it.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         #region UnityEngine_UI_ScrollRect_op_Inequality
 
