@@ -35,6 +35,9 @@ public class menuConfig : MonoBehaviour
 
     public void selectResolution()
     {
+        Resolution newR = suportedResolutions[resolutionSelector.value];
+        Screen.SetResolution(newR.width, newR.height, Screen.fullScreen, newR.refreshRate);
 
+        saveGame.SaveResolution(resolutionSelector.value);
     }
 }
