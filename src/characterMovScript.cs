@@ -253,9 +253,7 @@ public class characterMovScript : MonoBehaviour
             
         }
 
-        // && binds tighter than ||, so the W key starts digging even off the ground. Only the
-        // gamepad button requires varGrnd.
-        if(Input.GetKey(KeyCode.W) || Input.GetButton("ControlerFire1") && varGrnd)
+        if((Input.GetKey(KeyCode.W) || Input.GetButton("ControlerFire1")) && varGrnd)
         {
             varDig = true;
             maincd2D.enabled = false;
