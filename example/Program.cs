@@ -65,6 +65,13 @@ public static class Scenes
         return gameObject.AddComponent<Collider2D>();
     }
 
+    // The player's outer collider, or the one given, starts touching the trigger.
+    public static void Touch(characterMovScript player, Collider2D trigger, Collider2D with = null)
+    {
+        (with ?? player.outcd2D).SetTouching(trigger, true);
+        player.gameObject.SendMessage("OnTriggerEnter2D", trigger);
+    }
+
     public static characterMovScript BuildPlayer()
     {
         new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();
@@ -110,12 +117,6 @@ public static class Program
     static string Scene()
     {
         return "scene \"" + SceneManager.GetActiveScene().name + "\"";
-    }
-
-    static void Touch(characterMovScript player, Collider2D trigger)
-    {
-        player.outcd2D.SetTouching(trigger, true);
-        player.gameObject.SendMessage("OnTriggerEnter2D", trigger);
     }
 
     static string Paused(MenuInGame pause)
@@ -165,7 +166,7 @@ public static class Program
         Collider2D levelEnd = Scenes.Trigger("LevelEnd");
         MenuInGame pause = Scenes.BuildPauseMenu();
         Scenes.Frames(1);
-        Touch(player, ground);
+        Scenes.Touch(player, ground);
         Step("ground touched", "grounded " + player.varGrnd + ", gravity " + player.GetComponent<Rigidbody2D>().gravityScale);
         Input.mousePosition = new Vector3(6, 3, 0);
         Input.Press(KeyCode.W);
@@ -174,13 +175,13 @@ public static class Program
         player.rotator.rotation.ToAngleAxis(out float angle, out Vector3 axis);
         Step("mouse at (6, 3), W held on the ground for 5 frames", string.Format("digging {0}, velocity {1}, rotator at {2:F1} degrees, x-scale {3:F2}", player.varDig, player.GetComponent<Rigidbody2D>().velocity, angle * axis.z, player.rotator.localScale.x));
 
-        Touch(player, coin);
+        Scenes.Touch(player, coin);
         Step("coin touched", "coin gone " + !coin + ", secret " + player.varSecret);
         Press(KeyCode.Escape);
         Step("Escape", Paused(pause));
         Press(KeyCode.Escape);
         Step("Escape", Paused(pause));
-        Touch(player, levelEnd);
+        Scenes.Touch(player, levelEnd);
         Step("level end reached", Scene());
     }
 }

@@ -17,8 +17,7 @@ public class PlayerTests : SceneTest
     Collider2D Touch(string tag, Collider2D with = null)
     {
         Collider2D trigger = Scenes.Trigger(tag);
-        (with ?? player.outcd2D).SetTouching(trigger, true);
-        player.gameObject.SendMessage("OnTriggerEnter2D", trigger);
+        Scenes.Touch(player, trigger, with);
         return trigger;
     }
 
@@ -79,8 +78,7 @@ public class PlayerTests : SceneTest
         Collider2D ground = Touch("Ground", player.incd2D);
         Assert.False(player.varGrnd);
 
-        player.outcd2D.SetTouching(ground, true);
-        player.gameObject.SendMessage("OnTriggerEnter2D", ground);
+        Scenes.Touch(player, ground);
         Assert.True(player.varGrnd);
         Assert.Equal(player.varGravityIn, body.gravityScale);
         Input.Press(KeyCode.W);
