@@ -312,7 +312,7 @@ public class characterMovScript : MonoBehaviour
     void Bounce()
     {
         rb2D.velocity = -rb2D.velocity * varBounce;
-        Debug.Log("applied" + (-rb2D.velocity * varBounce) + "Bounce");
+        Debug.Log("applied" + rb2D.velocity + "Bounce");
     }
 
     /// <summary>

@@ -96,8 +96,13 @@ public class PlayerTests : SceneTest
     public void WallsBounceOnceAndCollisionsReflect()
     {
         body.velocity = new Vector2(6, 8);
+        System.IO.TextWriter output = System.Console.Out;
+        System.IO.StringWriter log = new System.IO.StringWriter();
+        System.Console.SetOut(log);
         Touch("Wall");
+        System.Console.SetOut(output);
         AssertVector(-3, -4, body.velocity);
+        Assert.Contains("applied(-3.00, -4.00)Bounce", log.ToString());
         Assert.True(player.varStun);
         Assert.Contains(player.SFX3, player.audioSFX.played);
 
