@@ -31,7 +31,7 @@ public class finishScene : MonoBehaviour
         UpdateVolume(loadedVolume);
     }
 
-    public void UpdateVolume(float newVolume)  //T9 Slider Volume 
+    public void UpdateVolume(float newVolume)  //Slider Volume 
     {
         saveGame.SaveVolume(newVolume);
         // Converts the 0..1 slider value to decibels: 1 gives 0 dB, 0.5 gives about -6 dB, 0.1

@@ -122,7 +122,7 @@ public class menuInicial : MonoBehaviour
         resolutionSelector.value = saveGame.LoadResolution(suportedResolutions.Length - 1);
     }
 
-    public void UpdateVolume(float newVolume)  //T9 Slider Volume 
+    public void UpdateVolume(float newVolume)  //Slider Volume 
     {
         saveGame.SaveVolume(newVolume);
         float dB = Mathf.Log10(newVolume) * 20;

@@ -34,7 +34,7 @@ public class saveGame
 
     //Salvar Configuraçãp de FullScreen
 
-    public static void SaveFullscreen(bool fullscreen)  //Save Fulscreen T8 True
+    public static void SaveFullscreen(bool fullscreen)  //Save Fulscreen True
     {
         if(fullscreen == true)
         {
@@ -46,18 +46,18 @@ public class saveGame
         }
     }
 
-    public static bool LoadFullscreen()  //Load Fullscreen T8
+    public static bool LoadFullscreen()  //Load Fullscreen
     {
         // Missing key defaults to true, so the first launch counts as full screen.
         return PlayerPrefs.GetString(SAVE_FSCREEN, T) == T ? true : false;
     }
 
-    public static void SaveResolution(int resolution) //Save resolução T9 
+    public static void SaveResolution(int resolution) //Save resolução 
     {
         PlayerPrefs.SetInt(SAVE_RESOLUTION, resolution);
     }
 
-    public static int LoadResolution(int standardResolution)  //Load resolução T9
+    public static int LoadResolution(int standardResolution)  //Load resolução
     {
         return PlayerPrefs.GetInt(SAVE_RESOLUTION, standardResolution);
     }
