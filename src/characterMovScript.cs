@@ -66,7 +66,7 @@ public class characterMovScript : MonoBehaviour
     {
         
         Vector2 varMousePos = new Vector2(Input.mousePosition.x, Input.mousePosition.y);
-        Vector2 varRotPoint = (Vector2)Camera.main.ScreenToWorldPoint(varMousePos);
+        Vector2 varRotPoint = Camera.main.ScreenToWorldPoint(varMousePos);
 
         varVel = rb2D.velocity;
         UpdateControlScheme();

@@ -10,7 +10,6 @@ using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
-	#pragma warning disable
 	public partial class AotStubs
 	{
 		/// <summary>
